@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Main menu driven by integer screen flags: 1 means shown, 0 means not. It keeps per-level unlock
