@@ -526,9 +526,11 @@ public class Menu_global : MonoBehaviour {
 			{
 				if (hit.collider.gameObject == Opens)
 				{
-					// Only PlayerPrefs change. See OpenAllLV for when the change becomes visible.
+					// OpenAllLV only changes PlayerPrefs, so the menu is reloaded, as after a reset,
+					// for Start to read the open levels and show them at once.
 					OpenAllLV();
 					PlaySound_click_button();
+					Application.LoadLevel(Application.loadedLevel);
 				}
 			}
 		}
@@ -1666,10 +1668,9 @@ public class Menu_global : MonoBehaviour {
 		}
 	}
 	/// <summary>
-	/// Stores 0 ("open") only for the keys listed below and leaves every other level key as it is.
-	/// Only PlayerPrefs change. The static LevelN_status fields and the button sprites keep the
-	/// values read in Start until Start runs again, so within this scene a level opened here still
-	/// refuses to load.
+	/// Stores 0 ("open") for every level key, 1 to 40. Only PlayerPrefs change. The static
+	/// LevelN_status fields and the button sprites keep the values read in Start until Start runs
+	/// again, which is why the caller reloads the menu right after this.
 	/// </summary>
 	void OpenAllLV()
 	{			
@@ -1677,18 +1678,44 @@ public class Menu_global : MonoBehaviour {
 		// the application quits.
 		PlayerPrefs.SetInt ("Level1", 0);
 		PlayerPrefs.SetInt ("Level2", 0);
+		PlayerPrefs.SetInt ("Level3", 0);
 		PlayerPrefs.SetInt ("Level4", 0);
 		PlayerPrefs.SetInt ("Level5", 0);
 		PlayerPrefs.SetInt ("Level6", 0);
+		PlayerPrefs.SetInt ("Level7", 0);
 		PlayerPrefs.SetInt ("Level8", 0);
+		PlayerPrefs.SetInt ("Level9", 0);
+		PlayerPrefs.SetInt ("Level10", 0);
 		PlayerPrefs.SetInt ("Level11", 0);
 		PlayerPrefs.SetInt ("Level12", 0);
+		PlayerPrefs.SetInt ("Level13", 0);
 		PlayerPrefs.SetInt ("Level14", 0);
+		PlayerPrefs.SetInt ("Level15", 0);
 		PlayerPrefs.SetInt ("Level16", 0);
 		PlayerPrefs.SetInt ("Level17", 0);
+		PlayerPrefs.SetInt ("Level18", 0);
+		PlayerPrefs.SetInt ("Level19", 0);
 		PlayerPrefs.SetInt ("Level20", 0);
+		PlayerPrefs.SetInt ("Level21", 0);
+		PlayerPrefs.SetInt ("Level22", 0);
 		PlayerPrefs.SetInt ("Level23", 0);
+		PlayerPrefs.SetInt ("Level24", 0);
+		PlayerPrefs.SetInt ("Level25", 0);
 		PlayerPrefs.SetInt ("Level26", 0);
+		PlayerPrefs.SetInt ("Level27", 0);
+		PlayerPrefs.SetInt ("Level28", 0);
+		PlayerPrefs.SetInt ("Level29", 0);
+		PlayerPrefs.SetInt ("Level30", 0);
+		PlayerPrefs.SetInt ("Level31", 0);
+		PlayerPrefs.SetInt ("Level32", 0);
+		PlayerPrefs.SetInt ("Level33", 0);
+		PlayerPrefs.SetInt ("Level34", 0);
+		PlayerPrefs.SetInt ("Level35", 0);
+		PlayerPrefs.SetInt ("Level36", 0);
+		PlayerPrefs.SetInt ("Level37", 0);
+		PlayerPrefs.SetInt ("Level38", 0);
+		PlayerPrefs.SetInt ("Level39", 0);
+		PlayerPrefs.SetInt ("Level40", 0);
 		PlayerPrefs.Save ();
 	
 	}
