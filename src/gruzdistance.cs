@@ -161,6 +161,12 @@ public class gruzdistance : MonoBehaviour
 	GAME_PAUSED.PAUSED_GAME = 0;	//пауза контроля
 	// Hides the on-screen touch controls so they cannot be used while the game is over.
 	MOBILE_GUI.SetActive(false);	//выключение управления телефона
+	// The game-over clip plays once; Play_sounds_GM keeps it from playing again on later frames.
+	if (Play_sounds_GM == 0)
+	{
+	AudioSource.PlayClipAtPoint(Music_GAME_OVER_LEVEL, camera_ent.position);
+	Play_sounds_GM = 1;
+	}
 	}
 	
 	
