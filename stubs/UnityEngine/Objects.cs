@@ -94,10 +94,6 @@ namespace UnityEngine
             get { return gameObject.transform; }
         }
 
-        public T GetComponent<T>() where T : class
-        {
-            return gameObject.GetComponent<T>();
-        }
     }
 
     public class Behaviour : Component
