@@ -54,7 +54,7 @@ namespace UnityEngine
             Time.timeScale = 1;
             Time.frameCount = 0;
             AudioListener.pause = false;
-            Input.Clear();
+            Input.Reset();
             PlayerPrefs.Load(prefsPath);
         }
 
@@ -290,6 +290,15 @@ namespace UnityEngine
         {
             mouseReleased = false;
             keyReleased = null;
+        }
+
+        /// <summary>
+        /// A fresh start: nothing released and no axis held.
+        /// </summary>
+        internal static void Reset()
+        {
+            Clear();
+            axes.Clear();
         }
     }
 }
