@@ -39,6 +39,10 @@ public class LevelTests : Playing
         Engine.Frame();
         Assert.Equal("menu", Engine.SceneName);
         Assert.Equal(1, Time.timeScale);
+        game.Tap("levelload1");
+        Assert.Equal(0, GAME_PAUSED.PAUSED_GAME);
+        Assert.Equal(1, Time.timeScale);
+        Assert.False(Shown("PAUSE_HIDE_SHOW"));
     }
 
     [Fact]
