@@ -7,7 +7,7 @@ using AppodealAds.Unity.Api;
 /// </summary>
 public class GAME_PAUSED : MonoBehaviour {
 
-	private RaycastHit hit2;
+	private RaycastHit hit;
 	
 	public GameObject Pause_resume;
 	public GameObject Pause_exit_to_menu;
@@ -37,11 +37,11 @@ public class GAME_PAUSED : MonoBehaviour {
 	
 	public GameObject LoadingScreen1;
 
-	private int Abs = 0;
+	private int ADS_shown = 0;
 
 
 	void Start () {
-		Abs = 0;
+		ADS_shown = 0;
 		
 		
 		 Appodeal.initialize("YOUR_APPODEAL_APP_KEY", 1);	
@@ -70,12 +70,12 @@ public class GAME_PAUSED : MonoBehaviour {
 		
 		if(Input.GetMouseButtonUp(0))
 		{
-			Ray ray2 = Camera.main.ScreenPointToRay(Input.mousePosition);
+			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
 			
-			if (Physics.Raycast(ray2, out hit2 ))
+			if (Physics.Raycast(ray, out hit ))
 			{
 				//ПАУЗА
-				if (hit2.collider.gameObject == pause_button_game)
+				if (hit.collider.gameObject == pause_button_game)
 				{
 					PAUSED_GAME = 1;
 					
@@ -87,11 +87,11 @@ public class GAME_PAUSED : MonoBehaviour {
 		
 		if(Input.GetMouseButtonUp(0))
 		{
-			Ray ray2 = Camera.main.ScreenPointToRay(Input.mousePosition);  //передача фары
+			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);  //передача фары
 			
-			if (Physics.Raycast(ray2, out hit2 ))
+			if (Physics.Raycast(ray, out hit ))
 			{
-				if (hit2.collider.gameObject == light_truck_button)
+				if (hit.collider.gameObject == light_truck_button)
 				{
 					// Toggles between 0 and 1: 0 becomes 1, 1 becomes 0.
 					light_truck_active = -light_truck_active+1;
@@ -151,14 +151,14 @@ public class GAME_PAUSED : MonoBehaviour {
 			{ 
 				
 				
-				// Abs keeps the ad to a single show per scene; Start resets it.
-				if (Abs == 0)
+				// ADS_shown keeps the ad to a single show per scene; Start resets it.
+				if (ADS_shown == 0)
 				{
 					
 					ADS();
 				}
 				
-				Abs = 1;
+				ADS_shown = 1;
 				
 				
 				
@@ -198,12 +198,12 @@ public class GAME_PAUSED : MonoBehaviour {
 			
 			if(Input.GetMouseButtonUp(0))
 			{
-				Ray ray2 = Camera.main.ScreenPointToRay(Input.mousePosition);
+				Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
 				
-				if (Physics.Raycast(ray2, out hit2 ))
+				if (Physics.Raycast(ray, out hit ))
 				{
 					//ХОДИТЬ ПО МЕНЮ
-					if (hit2.collider.gameObject == Pause_resume)
+					if (hit.collider.gameObject == Pause_resume)
 					{
 						PAUSED_GAME = 0;
 						
@@ -215,12 +215,12 @@ public class GAME_PAUSED : MonoBehaviour {
 		
 			if(Input.GetMouseButtonUp(0))
 			{
-				Ray ray2 = Camera.main.ScreenPointToRay(Input.mousePosition);
+				Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
 				
-				if (Physics.Raycast(ray2, out hit2 ))
+				if (Physics.Raycast(ray, out hit ))
 				{
 					//ХОДИТЬ ПО МЕНЮ
-					if (hit2.collider.gameObject == Pause_exit_to_menu)
+					if (hit.collider.gameObject == Pause_exit_to_menu)
 					{
 						
 						LoadingScreen1.SetActive(true);
