@@ -145,11 +145,6 @@ public class gruzdistance : MonoBehaviour
 	if (TimerF >=1)
 	{ 
 	BUTTON_GM_ACTIVE.SetActive(true);
-	
-		if (TimerF == 1)
-		{		
-		TimerF = 1;	
-		}
 	} 
 	
 	
