@@ -344,7 +344,7 @@ public class Menu_global : MonoBehaviour {
 		// the clip ends. Placing it at the camera keeps the click at full volume no matter where
 		// the menu objects are. The camera and Click_sound fields must be assigned, or this throws
 		// on every click.
-		AudioSource.PlayClipAtPoint (Click_sound, new Vector3 (camera.transform.position.x,camera.transform.position.y,camera.transform.position.z));
+		AudioSource.PlayClipAtPoint (Click_sound, camera.position);
 	}
 	/// <summary>
 	/// Order matters here. First-run defaults are written, then static state from other scenes is
