@@ -97,11 +97,11 @@ public class Menu_global : MonoBehaviour {
 	public GameObject Button_Mine_MODE;
 	public GameObject back_to_StartScreen;
 	//----------------------------
-	public static int Level1_status;
 	/// <summary>
 	/// Statics keep their values across scene loads. Start always reloads them from PlayerPrefs, so
 	/// PlayerPrefs is the record that counts, not these fields.
 	/// </summary>
+	public static int Level1_status;
 	public static int Level2_status;
 	public static int Level3_status;
 	public static int Level4_status;
@@ -235,11 +235,11 @@ public class Menu_global : MonoBehaviour {
 	public Sprite texture_star02;
 	public Sprite texture_star03;
 	//-----------------------
-	public static int Level1_status_stars;
 	/// <summary>
 	/// Per-level star count as stored by the levels, expected to be 0 to 3. Start reads each with a
 	/// default of 0, so a level never finished shows the empty star sprite.
 	/// </summary>
+	public static int Level1_status_stars;
 	public static int Level2_status_stars;
 	public static int Level3_status_stars;
 	public static int Level4_status_stars;
@@ -283,11 +283,11 @@ public class Menu_global : MonoBehaviour {
 	public static int ALL_STARS_LEVEL;
 	//-------------------------
 	public int SETTINGS_SCREENS;
-	public static int Color_corection_eff;
 	/// <summary>
 	/// Static so the values read here are still there after a level scene loads. Each is kept to 0
 	/// or 1 by Update.
 	/// </summary>
+	public static int Color_corection_eff;
 	public static int Fast_bloom_eff;
 	/// <summary>
 	/// Quality index 0 to 2, clamped in Update and passed to QualitySettings.
@@ -297,11 +297,11 @@ public class Menu_global : MonoBehaviour {
 	public GameObject Settings_button;
 	public GameObject ALL_SETTINGS_BUTTONS_SHOWHIDE;
 	//-------controlls---settings
-	public static int Control_car_1;
 	/// <summary>
-	/// Control_car_1: 0 shows the arrows indicator and 1 the wheel. Start reads it with a default
+	/// 0 shows the arrows indicator and 1 the wheel. Start reads it with a default
 	/// of 0 and the first-run branch never writes it, so a fresh install uses arrows.
 	/// </summary>
+	public static int Control_car_1;
 	public GameObject low_quality_set;
 	public GameObject medium_quality_set;
 	public GameObject High_quality_set;
@@ -419,9 +419,9 @@ public class Menu_global : MonoBehaviour {
 		Level39_status = PlayerPrefs.GetInt("Level39",1);
 		Level40_status = PlayerPrefs.GetInt("Level40",1);
 		//------------------------------------------------------------
-		GAME_SELECT_LEVELS_SCREEN = 0;
 		// Only these two flags are reset. Every other screen flag keeps its serialized value, with
 		// GAME_START_SCREEN at 1, so the start panel is what the screen switch shows first.
+		GAME_SELECT_LEVELS_SCREEN = 0;
 		GAME_SELECT_SESONS_SCREEN = 0;
 
 		// GetInt without a default returns 0 for a missing key, which StateStarsLevels shows as
@@ -467,9 +467,9 @@ public class Menu_global : MonoBehaviour {
 		Level39_status_stars = PlayerPrefs.GetInt("Level39_star_0");
 		Level40_status_stars = PlayerPrefs.GetInt("Level40_star_0");
 		//----------------settings-------------
-		Control_car_1 = PlayerPrefs.GetInt("Control_carsss");
 		// Read after the first-run branch so a fresh install gets the values it just stored. The
 		// control key has no first-run default and reads 0.
+		Control_car_1 = PlayerPrefs.GetInt("Control_carsss");
 		Color_corection_eff = PlayerPrefs.GetInt("EFEECTS_COLOR_CORRECTION");
 		Fast_bloom_eff = PlayerPrefs.GetInt("EFEECTS_FAST_BLOOMS");
 		Quality_graphics = PlayerPrefs.GetInt("Quality_graphicsss");
@@ -578,10 +578,10 @@ public class Menu_global : MonoBehaviour {
 			}
 		}
 		//---------------------------------
-		if (Control_car_1 <= 0){ Control_car_1 = 0;}
 		// Clamps the control mode to 0 or 1 after both buttons have been handled. Without it, two
 		// presses of plus would give 2, the display checks above would match neither value, and
 		// both indicators would keep their old state.
+		if (Control_car_1 <= 0){ Control_car_1 = 0;}
 		if (Control_car_1 >= 1){Control_car_1 = 1; }
 
 		//-----------ocolor_corection-on-off--------------
@@ -621,9 +621,9 @@ public class Menu_global : MonoBehaviour {
 			}
 		}
 		//---------------------------------
-		if (Color_corection_eff <= 0){ Color_corection_eff = 0;}
 		// Same 0 to 1 clamp as for the controls. The stored key is written directly by each
 		// button, not from the field.
+		if (Color_corection_eff <= 0){ Color_corection_eff = 0;}
 		if (Color_corection_eff >= 1){Color_corection_eff = 1; }
 		//-----------bloom-on-off--------------
 		if (Fast_bloom_eff == 0) {
@@ -662,9 +662,9 @@ public class Menu_global : MonoBehaviour {
 			}
 		}
 		//---------------------------------
-		if (Fast_bloom_eff <= 0){ Fast_bloom_eff = 0;}
 		// Keeps the bloom flag at 0 or 1 so that exactly one of the two indicators matches on the
 		// next frame.
+		if (Fast_bloom_eff <= 0){ Fast_bloom_eff = 0;}
 		if (Fast_bloom_eff >= 1){Fast_bloom_eff = 1; }
 		//-----------music-on-off--------------
 		if (Music_ON_OFF == 0) {
@@ -703,9 +703,9 @@ public class Menu_global : MonoBehaviour {
 			}
 		}
 		//---------------------------------
-		if (Music_ON_OFF <= 0){ Music_ON_OFF = 0;}
 		// Keeps the music flag at 0 or 1. The menu only stores it. Other code reads the static
 		// field or the "Music_ON_OFF" key.
+		if (Music_ON_OFF <= 0){ Music_ON_OFF = 0;}
 		if (Music_ON_OFF >= 1){Music_ON_OFF = 1; }
 		//------------------settings-quality-grapth-------------
 		if (Quality_graphics == 0) {PlayerPrefs.SetInt("Quality_graphicsss",0);QualitySettings.SetQualityLevel (Quality_graphics);
@@ -1956,9 +1956,9 @@ public class Menu_global : MonoBehaviour {
 		if (Level40_status == 1) {levelload40.GetComponent<SpriteRenderer>().sprite = texture_closed;}
 		//--------------------------------------------------------------------------------------------------
 		//---stars1
-		if (Level1_status_stars == 0) {star_object01.GetComponent<SpriteRenderer>().sprite = texture_star_closed;}
 		// Stars are 0 to 3. 0 shows the empty sprite, and 1, 2 and 3 show the matching sprite. A
 		// stored value above 3 or below 0 leaves the scene sprite in place.
+		if (Level1_status_stars == 0) {star_object01.GetComponent<SpriteRenderer>().sprite = texture_star_closed;}
 		if (Level1_status_stars == 1) {star_object01.GetComponent<SpriteRenderer>().sprite = texture_star01;}
 		if (Level1_status_stars == 2) {star_object01.GetComponent<SpriteRenderer>().sprite = texture_star02;}
 		if (Level1_status_stars == 3) {star_object01.GetComponent<SpriteRenderer>().sprite = texture_star03;}
