@@ -224,7 +224,7 @@ public class GAME_PAUSED : MonoBehaviour {
 					{
 						
 						LoadingScreen1.SetActive(true);
-						Application.LoadLevel("Menu");
+						Application.LoadLevel("menu");
 						
 					}
 				}
